@@ -36,8 +36,8 @@ namespace BRITEZA.DBY.AddIns
         {
             get
             {
-                Width = (Control as QuoteCategoryView).GetWidth();
-                return base.Size;
+                Control.Width = (Control as QuoteCategoryView).GetWidth();
+                return Control.Size;
             }
             set
             {

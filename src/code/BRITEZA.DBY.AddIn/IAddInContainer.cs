@@ -1,0 +1,7 @@
+namespace BRITEZA.DBY.AddIn
+{
+    public interface IAddInContainer
+    {
+        string[] QuoteCategories { get; }
+    }
+}

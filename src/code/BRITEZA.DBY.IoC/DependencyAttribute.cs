@@ -1,0 +1,6 @@
+namespace BRITEZA.DBY.IoC
+{
+    public class DependencyAttribute : System.Attribute
+    {
+    }
+}
