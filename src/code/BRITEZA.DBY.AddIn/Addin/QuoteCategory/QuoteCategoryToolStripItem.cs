@@ -11,7 +11,7 @@ namespace BRITEZA.DBY.AddIns
         private IAddInContainer addInContainer;
 
         public QuoteCategoryToolStripItem()
-            : base((Control)new QuoteCategoryView())
+            : base(new QuoteCategoryView())
         {
             this.AutoSize = false;
         }
